@@ -1,6 +1,6 @@
 using System;
 
-using rProgram = raptor.Runtime;
+using raptor;
 
 internal class MyType
 {
@@ -32,7 +32,7 @@ public static void Main()
    age = numbers_pkg.Osubtract__2(
       numbers_pkg.make_value__2(2020D), birthYear
    )._deep_clone();
-   rProgram.consoleWriteln(
+   Runtime.consoleWriteln(
       numbers_pkg.msstring_image(
          numbers_pkg.Oadd(
             numbers_pkg.Oadd(
